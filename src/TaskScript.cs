@@ -23,7 +23,7 @@ public class TaskScript : MonoBehaviour{
 			if(transform.name == "Alarms")
 				SendMessage("OnAlarmsOff", SendMessageOptions.DontRequireReceiver);
 
-			((TaskScript)this.GetComponent(typeof(TaskScript))).enabled = false;
+			GetComponent<TaskScript>().enabled = false;
 		}
 	}
 

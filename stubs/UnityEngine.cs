@@ -19,7 +19,7 @@ public class Component{
 	public string name => gameObject.name;
 	public string tag => gameObject.tag;
 	public Component transform => this;
-	public Component GetComponent (System.Type type) => gameObject.components.Find(type.IsInstanceOfType);
+	public T GetComponent<T> () where T : Component => (T)gameObject.components.Find(component => component is T);
 	public void SendMessage (string methodName, SendMessageOptions options){
 		foreach(Component component in gameObject.components)
 			component.GetType().GetMethod(methodName, [])?.Invoke(component, null);
