@@ -9,8 +9,9 @@ public class GameObject{
 	public System.Collections.Generic.List<Component> components = new();
 	public void SetActive (bool value) => activeSelf = value;
 	public T AddComponent<T> () where T : Component, new(){
-		components.Add(new T{ gameObject = this });
-		return (T)components[^1];
+		T component = new T{ gameObject = this };
+		components.Add(component);
+		return component;
 	}
 }
 
